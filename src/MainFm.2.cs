@@ -277,7 +277,7 @@ namespace TimeLord
 			this.btnTimeTMillliCopy.TabIndex = 113;
 			this.btnTimeTMillliCopy.UseVisualStyleBackColor = true;
 			this.btnTimeTMillliCopy.Click += new System.EventHandler(this.btnTimeTMillliCopy_Click);
-			this.ilMain16.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ilMain16.ImageStream")));
+			this.ilMain16.Images.AddStrip(new System.Drawing.Bitmap(384, 16));	// 24 blank placeholder images: the image stream cannot be built or read under Mono
 			this.ilMain16.TransparentColor = System.Drawing.Color.Transparent;
 			this.ilMain16.Images.SetKeyName(0, "undo_16.ico");
 			this.ilMain16.Images.SetKeyName(1, "add_16.ico");

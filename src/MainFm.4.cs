@@ -11,6 +11,19 @@ namespace TimeLord
 {
     public partial class MainFm : Form
     {
+        private ReadOnlyCollection<TimeZoneInfo> timezones;         // every zone the machine knows, in the order of every zone combo box
+        private TimeZoneInfo tziSelected;                           // the zone chosen on the Time Zones tab
+        private TimeZoneInfo tziExamined, tziActual;                // the BIOS calculator's examined and actual zones
+        private TimeZoneInfo tziTDBase, tziTD1, tziTD2, tziTD3;     // the Time Difference zones
+        private TimeZoneInfo tziDT;                                 // the decoder's zone
+        private TimeSpan tsExamined, tsExaminedCalc;                // the examined offset: as entered, and for the sums
+        private TimeSpan tsSeized, tsSeizedCalc;                    // the seized offset: as entered, and for the sums
+        private TimeSpan tsActual, tsResult;                        // the actual offset and the clock's skew
+        private DateTime dtExaminedUTC, dtSeizedUTC, dtActualUTC;   // the BIOS calculator's times in UTC
+        private bool bTDAmbiguous;                                  // a Time Difference time is ambiguous
+        private bool bTDAmbigDialogueShown;                         // the ambiguity warning has been shown
+        private Color cFTDGood, cFTDBad, cFTDInvalid;               // the decoder's result colours
+
         public MainFm()
         {
             if (Properties.Settings.Default.SHOWSPLASH)
