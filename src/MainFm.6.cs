@@ -31,25 +31,25 @@ namespace TimeLord
 					if (rbBigEndian.Checked == true) Array.Reverse(bytes);
 				}
 			}
-			// The FAT form shows only the four FAT results.
-			bool bBinary = !rbFAT.Checked;
+			// The FAT form shows only the four FAT results, so the other binary formats do not apply.
+			bool bOtherBinary = !rbFAT.Checked;
 			bool bDecimal = Regex.IsMatch(szText, @"^-?[0-9]+\z");
 			Match mLoHi = Regex.Match(szText, @"^([0-9A-Fa-f]{8}):([0-9A-Fa-f]{8})\z");
 
-			showFTDResult(lblNTFSResult, bBinary && bytes.Length >= 8, true, () => dtFromCount(dtFiletimeEpoch, BitConverter.ToInt64(bytes, 0), 1));
+			showFTDResult(lblNTFSResult, bOtherBinary && bytes.Length >= 8, true, () => dtFromCount(dtFiletimeEpoch, BitConverter.ToInt64(bytes, 0), 1));
 			showFTDResult(lblFTTextResult, mLoHi.Success, true, () => dtFromCount(dtFiletimeEpoch, Convert.ToInt64(mLoHi.Groups[2].Value + mLoHi.Groups[1].Value, 16), 1));
 			showFTDResult(lblFATCreateResult, bytes.Length >= 5, false, () => dtFromFAT(BitConverter.ToUInt16(bytes, 3), BitConverter.ToUInt16(bytes, 1), bytes[0]));
 			showFTDResult(lblFATResult, bytes.Length >= 4, false, () => dtFromFAT(BitConverter.ToUInt16(bytes, 2), BitConverter.ToUInt16(bytes, 0), 0));
 			showFTDResult(lblFATDateResult, bytes.Length >= 2, false, () => dtFromFAT(BitConverter.ToUInt16(bytes, 0), 0, 0));
 			showFTDResult(lblIEFATResult, bytes.Length >= 4, false, () => dtFromFAT(BitConverter.ToUInt16(bytes, 0), BitConverter.ToUInt16(bytes, 2), 0));
-			showFTDResult(lbl32TimeTResult, bBinary && bytes.Length >= 4, true, () => dtFromCount(dtUnixEpoch, BitConverter.ToInt32(bytes, 0), TimeSpan.TicksPerSecond));
-			showFTDResult(lbl64TimeTResult, bBinary && bytes.Length >= 8, true, () => dtFromCount(dtUnixEpoch, BitConverter.ToInt64(bytes, 0), TimeSpan.TicksPerSecond));
+			showFTDResult(lbl32TimeTResult, bOtherBinary && bytes.Length >= 4, true, () => dtFromCount(dtUnixEpoch, BitConverter.ToInt32(bytes, 0), TimeSpan.TicksPerSecond));
+			showFTDResult(lbl64TimeTResult, bOtherBinary && bytes.Length >= 8, true, () => dtFromCount(dtUnixEpoch, BitConverter.ToInt64(bytes, 0), TimeSpan.TicksPerSecond));
 			showFTDResult(lblTimeTTextResult, bDecimal, true, () => dtFromCount(dtUnixEpoch, long.Parse(szText, CultureInfo.InvariantCulture), TimeSpan.TicksPerSecond));
 			showFTDResult(lblTimeTMicroResult, bDecimal, true, () => dtFromCount(dtUnixEpoch, long.Parse(szText, CultureInfo.InvariantCulture), TimeSpan.TicksPerMillisecond / 1000));
 			showFTDResult(lblTimeTMilliResult, bDecimal, true, () => dtFromCount(dtUnixEpoch, long.Parse(szText, CultureInfo.InvariantCulture), TimeSpan.TicksPerMillisecond));
 			showFTDResult(lblTimeTDayResult, bDecimal, true, () => dtFromCount(dtUnixEpoch, long.Parse(szText, CultureInfo.InvariantCulture), TimeSpan.TicksPerDay));
-			showFTDResult(lblHFSResult, bBinary && bytes.Length >= 4, true, () => dtFromCount(dtHFSEpoch, BitConverter.ToUInt32(bytes, 0), TimeSpan.TicksPerSecond));
-			showFTDResult(lblJavaResult, bBinary && bytes.Length >= 8, true, () => dtFromCount(dtUnixEpoch, BitConverter.ToInt64(bytes, 0), TimeSpan.TicksPerMillisecond));
+			showFTDResult(lblHFSResult, bOtherBinary && bytes.Length >= 4, true, () => dtFromCount(dtHFSEpoch, BitConverter.ToUInt32(bytes, 0), TimeSpan.TicksPerSecond));
+			showFTDResult(lblJavaResult, bOtherBinary && bytes.Length >= 8, true, () => dtFromCount(dtUnixEpoch, BitConverter.ToInt64(bytes, 0), TimeSpan.TicksPerMillisecond));
 		}
 
 		/// <summary>
