@@ -8,8 +8,6 @@ namespace TimeLord
         [STAThread]
         static void Main()
         {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new MainFm());
         }
     }
