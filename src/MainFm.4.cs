@@ -406,7 +406,7 @@ namespace TimeLord
         {
             reportText[0, 0] = "Current Time";
             reportText[0, 1] = "The machine time at report generation was:\t" + lblCurrentTime.Text +
-                "\rThe offset from UTC was:\t" + lblBias.Text +
+                "\rThe offset from UTC was:\t" + lblActiveBias.Text +
                 "\rUTC at the time of report generation was:\t" + lblCurrentUTC.Text;
 
             reportText[1, 0] = "Time Zone Standard Settings";

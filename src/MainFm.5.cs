@@ -287,8 +287,8 @@ namespace TimeLord
 			reportText[iOut++, 1] = "Time:\t" + dtpTDBaseTime.Text + "\rTimeZone:\t" + cbTDBaseTZ.Text + "\rAmbiguous?\t" + lblTDBaseAmbiguous.Text;
 			reportText[iOut, 0] = "Time 1";
 			reportText[iOut++, 1] = "Time:\t" + dtpTDTime1.Text +  "\rTimeZone:\t" + cbTDTime1TZ.Text + "\rAmbiguous?\t" + lblTDTime1Ambiguous.Text + "\r\rDifference to base time:\t" + lblTDTime1Base.Text;
-			// Time 3 and the ambiguity warning are written only when Time 2 is in use. If only the
-			// base and Time 1 are compared, no warning row is added even when they are ambiguous.
+			// Time 3 is written only when Time 2 is in use. The ambiguity warning follows whenever
+			// any time compared is ambiguous.
 			if (cbTDT2Ignore.Checked == false) {
 				reportText[iOut, 0] = "Time 2";
 				reportText[iOut++, 1] = "Time:\t" + dtpTDTime2.Text +  "\rTimeZone:\t" + cbTDTime2TZ.Text + "\rAmbiguous?\t" + lblTDTime2Ambiguous.Text + "\r\rDifference to base time:\t" + lblTDTime2Base.Text + "\r\rDifference to Time 1:\t" + lblTDTime2Time1.Text;
@@ -296,10 +296,10 @@ namespace TimeLord
 					reportText[iOut, 0] = "Time 3";
 					reportText[iOut++, 1] = "Time:\t" + dtpTDTime3.Text +  "\rTimeZone:\t" + cbTDTime3TZ.Text + "\rAmbiguous?\t" + lblTDTime3Ambiguous.Text + "\r\rDifference to base time:\t" + lblTDTime3Base.Text + "\r\rDifference to Time 1:\t" + lblTDTime3Time1.Text + "\r\rDifference to Time 2:\t" + lblTDTime3Time2.Text;
 				}
-				if (bTDAmbiguous == true) {
-					reportText[iOut, 0] = "Warning!";					
-					reportText[iOut++, 1] = "\tThis result depends on at least one local time that is ambiguous; that is, a time that can resolve to at least two correct UTC times. This situation usually occurs at the transition from daylight savings time (DST) to standard (local) time.\r\tFor the purposes of this calculation the Windows API default setting has been used (normally DST has not been applied). To use a different setting, set the appropriate time to the relevant UTC time.";
-				}
+			}
+			if (bTDAmbiguous == true) {
+				reportText[iOut, 0] = "Warning!";					
+				reportText[iOut++, 1] = "\tThis result depends on at least one local time that is ambiguous; that is, a time that can resolve to at least two correct UTC times. This situation usually occurs at the transition from daylight savings time (DST) to standard (local) time.\r\tFor the purposes of this calculation the Windows API default setting has been used (normally DST has not been applied). To use a different setting, set the appropriate time to the relevant UTC time.";
 			}
 		}
 

@@ -18,7 +18,7 @@ namespace TimeSync
             public ushort wSecond;
             public ushort wMilliseconds;
         }
-        [DllImport("kernel32.dll")]
+        [DllImport("kernel32.dll", SetLastError = true)]
         private static extern bool SetLocalTime(ref SYSTEMTIME time);
 
         private static readonly DateTime Epoch = new DateTime(1900, 1, 1, 0, 0, 0, DateTimeKind.Utc);  //NTP time stamps count seconds from 1900-01-01 UTC
@@ -67,7 +67,8 @@ namespace TimeSync
                 st.wMinute = (ushort)now.Minute;
                 st.wSecond = (ushort)now.Second;
                 st.wMilliseconds = (ushort)now.Millisecond;
-                SetLocalTime(ref st);
+                if (!SetLocalTime(ref st))
+                    throw new System.ComponentModel.Win32Exception();  //The clock was not set, e.g. no right to change it
             }
         }
 

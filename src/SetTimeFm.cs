@@ -24,7 +24,7 @@ namespace TimeLord
             public ushort wSecond;
             public ushort wMilliseconds;
         }
-        [DllImport("kernel32.dll")]
+        [DllImport("kernel32.dll", SetLastError = true)]
         private static extern bool SetLocalTime(ref SYSTEMTIME time);
 
         private static string TimeServer;   //Set the server
@@ -75,7 +75,12 @@ namespace TimeLord
             st.wSecond = (ushort)ManualDTP.Value.Second;
             st.wMilliseconds = (ushort)ManualDTP.Value.Millisecond;
             // SetLocalTime takes the fields as local time, which is what the picker's value holds.
-            SetLocalTime(ref st);
+            // If it fails (no right to change the clock) the error shows and the form stays open.
+            if (!SetLocalTime(ref st))
+            {
+                MessageBox.Show("Error: " + new System.ComponentModel.Win32Exception().Message, "ERROR");
+                return;
+            }
             this.Close();
 
         

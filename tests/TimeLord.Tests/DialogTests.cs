@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -27,6 +28,31 @@ namespace TimeLord.Tests
                 Assert.Matches("Examined Machine\nExhibit No/Name:\t[^\n]*\nBIOS Time:\t", text);
                 Assert.True(text.IndexOf("Actual Time\n") > text.IndexOf("Examined Machine\n"));
                 Assert.EndsWith("\nResult\nThe examined machine clock is:\t" + result + "\n", text);
+            }
+        }
+
+        [Fact]
+        public void CurrentTimeReportGivesOffsetInForceUnderDst()
+        {
+            // A zone in DST today: London from late March to late October, Sydney the rest of the year.
+            bool london = TimeZoneInfo.FindSystemTimeZoneById("Europe/London").IsDaylightSavingTime(DateTime.UtcNow);
+            Environment.SetEnvironmentVariable("TZ", london ? "Europe/London" : "Australia/Sydney");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                using (MainFm fm = NewMainFm())
+                {
+                    Click(fm, "timerMain_Tick");
+                    string text = null;
+                    WhileModal(() => Click(fm, "reportToolStripMenuItem_Click"), f => text = Get<RichTextBox>(f, "rtbReport").Text);
+                    Assert.Contains("The offset from UTC was:\t" + (int)DateTimeOffset.Now.Offset.TotalMinutes + " mins\n", text);
+                    Assert.Contains("Base UTC offset:\t" + (int)TimeZoneInfo.Local.BaseUtcOffset.TotalMinutes + " mins\n", text);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", null);
+                TimeZoneInfo.ClearCachedData();
             }
         }
 

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using TimeSync;
@@ -63,6 +64,18 @@ namespace TimeLord.Tests
         }
 
         [Fact]
+        public void ClockThatRefusesTheTimeShowsErrorAndFormStaysOpen()
+        {
+            Environment.SetEnvironmentVariable("KERNEL32_STUB_LOG", Path.Combine(log, "x"));   // not a folder: the stand-in answers FALSE
+            var r = SetTime(st => { }, "ManBtn_Click");
+            Assert.Equal("ERROR", r.caption);
+            Assert.True(r.open);
+            r = Sntp("localhost", HourAhead);
+            Assert.Equal("ERROR", r.caption);
+            Assert.True(r.open);
+        }
+
+        [Fact]
         public void SetUsingSntpFromChronySetsClockToNow()
         {
             string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
@@ -101,23 +114,26 @@ namespace TimeLord.Tests
             }
         }
 
+        // A server's answer to req that gives the time an hour ahead, in whole seconds.
+        static byte[] HourAhead(byte[] req)
+        {
+            byte[] b = new byte[48];
+            b[0] = 0x1C;    // version 3, mode 4 (server)
+            b[1] = 2;
+            Array.Copy(req, 40, b, 24, 8);  // originate: the request's transmit time
+            uint sec = (uint)(DateTime.UtcNow.AddHours(1) - new DateTime(1900, 1, 1)).TotalSeconds;
+            for (int i = 0; i < 4; i++)
+                b[32 + i] = b[40 + i] = (byte)(sec >> (24 - 8 * i));   // receive and transmit times
+            return b;
+        }
+
         [Fact]
         public void SntpServerAnHourAheadSetsClockAnHourAhead()
         {
-            var r = Sntp("localhost", req =>
-            {
-                byte[] b = new byte[48];
-                b[0] = 0x1C;    // version 3, mode 4 (server)
-                b[1] = 2;
-                Array.Copy(req, 40, b, 24, 8);  // originate: the request's transmit time
-                uint sec = (uint)(DateTime.UtcNow.AddHours(1) - new DateTime(1900, 1, 1)).TotalSeconds;
-                for (int i = 0; i < 4; i++)
-                    b[32 + i] = b[40 + i] = (byte)(sec >> (24 - 8 * i));   // receive and transmit times
-                return b;
-            });
+            var r = Sntp("localhost", HourAhead);
             Assert.Equal("NTP Response", r.caption);
             Assert.InRange((DateTime.Parse(File.ReadAllText(log)) - DateTime.Now).TotalSeconds, 3598, 3601);
-            Assert.Contains("Local Clock Offset: 359", r.text);
+            Assert.InRange(double.Parse(Regex.Match(r.text, "Local Clock Offset: (\\S+) ms").Groups[1].Value), 3598000, 3601000);
         }
 
         [Theory]
