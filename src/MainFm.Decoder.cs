@@ -153,8 +153,7 @@ namespace TimeLord
 		{
 			copyLabelText(lblTimeTTextResult);
 		}
-		// The designer wires this one to the microseconds button.
-		void btnTimeTNanoCopy_Click(object sender, EventArgs e)
+		void btnTimeTMicroCopy_Click(object sender, EventArgs e)
 		{
 			copyLabelText(lblTimeTMicroResult);
 		}

@@ -350,7 +350,7 @@ namespace TimeLord
 			this.btnTimeTMicroCopy.Size = new System.Drawing.Size(24, 24);
 			this.btnTimeTMicroCopy.TabIndex = 105;
 			this.btnTimeTMicroCopy.UseVisualStyleBackColor = true;
-			this.btnTimeTMicroCopy.Click += new System.EventHandler(this.btnTimeTNanoCopy_Click);
+			this.btnTimeTMicroCopy.Click += new System.EventHandler(this.btnTimeTMicroCopy_Click);
 			this.lblTimeTMicroResult.BackColor = System.Drawing.Color.Silver;
 			this.lblTimeTMicroResult.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.lblTimeTMicroResult.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

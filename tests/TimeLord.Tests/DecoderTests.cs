@@ -114,7 +114,7 @@ namespace TimeLord.Tests
             {
                 Clipboard.SetText("before");
                 Decode(fm, "rbText", "1234567890000000");
-                Click(fm, "btnTimeTNanoCopy_Click");
+                Click(fm, "btnTimeTMicroCopy_Click");
                 Click(fm, "btnFTTextCopy_Click");
                 Assert.Equal(At("2009-02-13 23:31:30"), Clipboard.GetText());
             }
