@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 
 namespace TimeLord
 {
@@ -14,7 +13,6 @@ namespace TimeLord
 		/// </summary>
 		private void InitializeComponentPart3()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainFm));
 			this.dtpTDTime2.Name = "dtpTDTime2";
 			this.dtpTDTime2.Size = new System.Drawing.Size(160, 20);
 			this.dtpTDTime2.TabIndex = 0;

@@ -28,13 +28,11 @@ namespace TimeLord
 			// suffix instead.
 			if (tsResult < TimeSpan.Zero) {
 				tsResult = tsResult.Negate();
-				string szFastSlow = " Slow";
-				lblBIOSResult.Text = buildResultString(szFastSlow, tsResult);
+				lblBIOSResult.Text = buildResultString(" Slow", tsResult);
 			} else if (tsResult == TimeSpan.Zero) {
 				lblBIOSResult.Text = "Correct";
 			} else {
-				string szFastSlow = " Fast";
-				lblBIOSResult.Text = buildResultString(szFastSlow, tsResult);
+				lblBIOSResult.Text = buildResultString(" Fast", tsResult);
 			}
 		}
 		
@@ -93,7 +91,7 @@ namespace TimeLord
 			// +02:00 gives 12:00 UTC. For an ambiguous time, GetUtcOffset returns the
 			// standard-time offset.
 			dtUTC_thistime = DateTime.SpecifyKind(dtpTDTime1.Value, DateTimeKind.Utc) - tziTD1.GetUtcOffset(dtpTDTime1.Value);
-			dtUTC_base = DateTime.SpecifyKind(dtpTDBaseTime.Value, DateTimeKind.Utc) - tziTDBase.GetUtcOffset(dtpTDBaseTime.Value);;
+			dtUTC_base = DateTime.SpecifyKind(dtpTDBaseTime.Value, DateTimeKind.Utc) - tziTDBase.GetUtcOffset(dtpTDBaseTime.Value);
 			ts = dtUTC_thistime - dtUTC_base;
 
 			if (tdTime1Ambiguous || tdBaseAmbiguous == true) lblTDTime1Base.BackColor = Color.FromArgb(255, 215, 215); else lblTDTime1Base.BackColor = Color.FromArgb(192, 255, 192);

@@ -655,7 +655,7 @@ namespace TimeLord
             // inputs.
             btnCalculate_Click(this, EventArgs.Empty);      // make sure the clocks are aligned
 
-            string exReptTmp, seizeReptTmp, actReptTmp, resultReptTmp;
+            string exReptTmp, seizeReptTmp, actReptTmp;
 
             if (rbExaminedLocal.Checked == true)
             {
