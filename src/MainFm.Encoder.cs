@@ -31,7 +31,7 @@ namespace TimeLord
 			showEncoded(lblFTETimeT32Result, lSeconds >= int.MinValue && lSeconds <= int.MaxValue, encodeBytes(lSeconds, 4));
 			showEncoded(lblFTETimeT64Result, true, encodeBytes(lSeconds, 8));
 			showEncoded(lblFTETimeTResult, true, lSeconds.ToString());
-			showEncoded(lblFTETimeTusResult, true, countSince(dt, dtUnixEpoch, 10).ToString());
+			showEncoded(lblFTETimeTusResult, true, countSince(dt, dtUnixEpoch, TimeSpan.TicksPerMillisecond / 1000).ToString());
 			showEncoded(lblFTETimeTmsResult, true, lMillis.ToString());
 			showEncoded(lblFTETimeTDaysResult, true, countSince(dt, dtUnixEpoch, TimeSpan.TicksPerDay).ToString());
 			showEncoded(lblFTEHFSResult, lHFS >= 0 && lHFS <= uint.MaxValue, encodeBytes(lHFS, 4));

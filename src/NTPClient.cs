@@ -100,7 +100,7 @@ namespace TimeSync
 
         private DateTime Stamp(int at)  //The 64 bit time stamp at that byte: seconds, then fraction of a second
         {
-            return Epoch.AddTicks((uint)Word(at) * TimeSpan.TicksPerSecond + (long)((uint)Word(at + 4) * 10000000UL >> 32));
+            return Epoch.AddTicks((uint)Word(at) * TimeSpan.TicksPerSecond + (long)((uint)Word(at + 4) * (ulong)TimeSpan.TicksPerSecond >> 32));
         }
     }
 }
