@@ -30,13 +30,13 @@ namespace TimeLord
             {
                 // The splash uses its own thread and modal loop because this thread has no message
                 // loop running yet during construction.
-                Thread RdrSplash = new Thread(new ThreadStart(DoSplash));
-                RdrSplash.Start();
+                Thread splashThread = new Thread(new ThreadStart(DoSplash));
+                splashThread.Start();
                 // The constructor blocks for seven seconds while the splash runs on its own
                 // thread, then aborts that thread and waits one more second before building the
                 // main form. All of this happens only when SHOWSPLASH is set.
                 Thread.Sleep(7000);
-                RdrSplash.Abort();
+                splashThread.Abort();
                 Thread.Sleep(1000);
             }
 

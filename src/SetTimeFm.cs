@@ -43,13 +43,13 @@ namespace TimeLord
         ///<summary> Set the time using the specified TimeServer </summary>   
         private void SNTPBtn_Click(object sender, EventArgs e)
         {
-            NTPClient test = null;
+            NTPClient ntpClient = null;
             try
             {
                 TimeServer = SNTPcb.Text;
-                test = new NTPClient(TimeServer);
-                test.Connect(true);
-                MessageBox.Show("Time successfully set\nNTP Frame Details:\n\n" + test, "NTP Response", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                ntpClient = new NTPClient(TimeServer);
+                ntpClient.Connect(true);
+                MessageBox.Show("Time successfully set\nNTP Frame Details:\n\n" + ntpClient, "NTP Response", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 SNTPBtn.Enabled = false;
                 // The form closes only after a successful sync; on any exception it stays open so
                 // another server can be tried.
